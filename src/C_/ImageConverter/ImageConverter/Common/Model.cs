@@ -1,0 +1,45 @@
+using System;
+using CDT.Storage;
+using log4net;
+
+namespace ImageConverter
+{
+    class Model
+    {
+        IStorageReader m_objIstorageReader;
+        private static readonly ILog m_objLogFile;
+        /// <summary>
+        /// EventRegister
+        /// </summary>
+        public void EventRegister( )
+        {
+            string m_FunctionName ="EventRegister";
+            try
+            {
+                m_objIstorageReader.eFileFound += new FileFound(targetfile);
+                m_objIstorageReader.eFolderFound += new FolderFound(targetfolder);
+            }
+            catch (Exception ex)
+            {
+                m_objLogFile.Error("Function Name" + m_FunctionName + ex);
+            }
+        }
+
+        /// <summary>
+        /// targets the file.
+        /// </summary>
+        /// <param name="objsysfile">The object system file.</param>
+        public void targetfile(CDT.FileSystemItems.SysFile objsysfile)
+        {
+        }
+
+        /// <summary>
+        /// targets the folder.
+        /// </summary>
+        /// <param name="objsysfolder">The objsysfolder.</param>
+        public void targetfolder(CDT.FileSystemItems.SysFolder objsysfolder)
+        {
+            m_objIstorageReader.GetFolderFiles(objsysfolder.FolderID);
+        }
+    }
+}
