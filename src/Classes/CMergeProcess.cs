@@ -14,7 +14,7 @@ using Aspose.Pdf.Text;
 using System.Reflection;
 
 using ExportModule;
-using FileSystemItems;
+using CDT.FileSystemItems;
 using System.Drawing;
 using ImageConverter.Classes;
 
