@@ -1232,7 +1232,7 @@ namespace ImageConverter
             string waterMarkedFile = null;
             if (Common.IsDemo)
             {
-                watermarkDirectory = Path.GetDirectoryName(Assembly.GetExecutingAssembly().Location) + "\\Temp";
+                watermarkDirectory = Path.Combine(Path.GetDirectoryName(Assembly.GetExecutingAssembly().Location), "Temp");
                 if (!Directory.Exists(watermarkDirectory))
                 {
                     Directory.CreateDirectory(watermarkDirectory);
@@ -1261,16 +1261,16 @@ namespace ImageConverter
             try
             {
                 System.Drawing.Image sourceImg = System.Drawing.Image.FromFile(p_sourcefile);
-                System.Drawing.Image logoImage = System.Drawing.Image.FromFile(Path.GetDirectoryName(Assembly.GetExecutingAssembly().Location) + "\\logo.jpg");
+                System.Drawing.Image logoImage = System.Drawing.Image.FromFile(Path.Combine(Path.GetDirectoryName(Assembly.GetExecutingAssembly().Location), "logo.jpg"));
                 System.Drawing.Graphics grap = System.Drawing.Graphics.FromImage(sourceImg);
                 grap.DrawImage(logoImage, sourceImg.Width / 2, sourceImg.Height / 2);
-                sourceImg.Save(f_Directory + "\\ResultImage.jpg");
+                sourceImg.Save(Path.Combine(f_Directory, "ResultImage.jpg"));
             }
             catch (Exception ex)
             {
                 m_objLogFile.Error("Class Name : " + ClassName + "  Function Name : getWatermarkedImage()==" + ex);
             }
-            return f_Directory + "\\ResultImage.jpg";
+            return Path.Combine(f_Directory, "ResultImage.jpg");
         }
 
         private string CratePDFFile(string p_source, string p_AttachmentSavepath)
@@ -1532,7 +1532,7 @@ namespace ImageConverter
             string tempsSring = f_outputPDF;
             try
             {
-                m_PDFfilecount++;
+                m_PDFfilecount = 1;
                 do
                 {
                     if (!File.Exists(f_outputPDF))

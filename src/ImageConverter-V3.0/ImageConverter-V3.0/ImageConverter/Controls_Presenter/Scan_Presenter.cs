@@ -472,7 +472,7 @@ namespace ImageConverter
                     }
 
                     lblimagecount.Text = "1/" + gv_Files.Rows.Count.ToString();
-                    Common.PreNext = 1;
+                    Common.PreNext = 0;
                     tableLayoutPanel1.Controls.Remove(tableLayoutPanel1.GetControlFromPosition(0, 0));
                     PictureBox pictureBox1 = new PictureBox();
                     pictureBox1.Image = System.Drawing.Image.FromFile(gv_Files.Rows[0].Cells[0].Value.ToString());
