@@ -1260,7 +1260,7 @@ namespace ImageConverter
         {
             try
             {
-                System.Drawing.Image sourceImg = System.Drawing.Image.FromFile(p_sourcefile);
+                System.Drawing.Image sourceImg = new System.Drawing.Bitmap(System.Drawing.Image.FromFile(p_sourcefile));
                 System.Drawing.Image logoImage = System.Drawing.Image.FromFile(Path.Combine(Path.GetDirectoryName(Assembly.GetExecutingAssembly().Location), "logo.jpg"));
                 System.Drawing.Graphics grap = System.Drawing.Graphics.FromImage(sourceImg);
                 grap.DrawImage(logoImage, sourceImg.Width / 2, sourceImg.Height / 2);

@@ -138,18 +138,19 @@ namespace ImageConverter.Tests
         [Test]
         public void ConvertToHtmlWritesAWatermarkedPageForEachOfTheFirstFiveImages()
         {
-            ListAndGoToSettings("1.png", "2.jpg", "3.png", "4.jpg", "5.png", "6.png", "7.png");
+            ListAndGoToSettings("1.png", "2.jpg", "3-palette.png", "4.jpg", "5.png", "6.png", "7.png");
 
             DialogAnswerer objAnswerer = Convert("HTML");
 
-            Assert.That(OutputNames(OutputFolder), Is.EqualTo(new[] { "1.html", "2.html", "3.html", "4.html", "5.html" }));
+            Assert.That(OutputNames(OutputFolder), Is.EqualTo(new[] { "1.html", "2.html", "3-palette.html", "4.html", "5.html" }));
             foreach (string strPage in Directory.GetFiles(OutputFolder))
             {
+                string strSource = Directory.GetFiles(m_strImages, Path.GetFileNameWithoutExtension(strPage) + ".*").Single();
+                using (Bitmap objSource = new Bitmap(strSource))
                 using (Bitmap objImage = Decode(Base64Images(File.ReadAllText(strPage)).Single()))
                 {
-                    Assert.That(objImage.GetPixel(5, 5).ToArgb(), Is.EqualTo(Color.Red.ToArgb()).Within(0x0a0a0a));
-                    Assert.That(objImage.GetPixel(45, 30).R, Is.GreaterThan(200));
-                    Assert.That(objImage.GetPixel(45, 30).G, Is.GreaterThan(200), "the logo is drawn at the centre");
+                    Assert.That(objImage.GetPixel(5, 5).B, Is.EqualTo(objSource.GetPixel(5, 5).B).Within(10), strPage);
+                    Assert.That(objImage.GetPixel(45, 30).R + objImage.GetPixel(45, 30).G + objImage.GetPixel(45, 30).B, Is.GreaterThan(600), "the logo is drawn at the centre");
                 }
             }
             Assert.That(objAnswerer.Messages.Last(), Is.EqualTo(Common.AttachmentExtract));

@@ -148,11 +148,23 @@ namespace ImageConverter.Tests
         }
 
         /// <summary>
-        /// Writes a small coloured image; its format follows the extension.
+        /// Writes a small red image; its format follows the extension, and a name with "palette" makes it a blue one with an
+        /// 8-bit palette.
         /// </summary>
         public static string MakeImage(string p_strFolder, string p_strFileName)
         {
             string strPath = Path.Combine(p_strFolder, p_strFileName);
+            if (p_strFileName.Contains("palette"))
+            {
+                using (Bitmap objBitmap = new Bitmap(60, 40, PixelFormat.Format8bppIndexed))
+                {
+                    ColorPalette objPalette = objBitmap.Palette;
+                    objPalette.Entries[0] = Color.Blue;
+                    objBitmap.Palette = objPalette;
+                    objBitmap.Save(strPath, ImageFormat.Png);
+                }
+                return strPath;
+            }
             using (Bitmap objBitmap = new Bitmap(60, 40))
             using (Graphics objGraphics = Graphics.FromImage(objBitmap))
             {
