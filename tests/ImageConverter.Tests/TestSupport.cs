@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Drawing;
 using System.Drawing.Imaging;
 using System.IO;
+using System.Linq;
 using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
@@ -31,7 +32,7 @@ namespace ImageConverter.Tests
                 {
                     Thread.Sleep(50);
                     Form[] forms;
-                    try { forms = new List<Form>(Application.OpenForms.Cast()).ToArray(); } catch (InvalidOperationException) { continue; }
+                    try { forms = Application.OpenForms.Cast<Form>().ToArray(); } catch (InvalidOperationException) { continue; }
                     foreach (Form objForm in forms)
                     {
                         string strType = objForm.GetType().Name;
@@ -41,18 +42,19 @@ namespace ImageConverter.Tests
                         }
                         if (strType == "DialogForm")
                         {
-                            object objDialog = Private(objForm, "owner");
+                            object objDialog = TestSupport.Field<object>(objForm, "owner");
+                            // a file dialog answered while it still reads its folder never closes
                             Thread.Sleep(1000);
                             objForm.BeginInvoke((MethodInvoker)delegate
                             {
-                                ((Control)Private(objDialog, "fileNameComboBox")).Text = "\"" + string.Join("\" \"", p_files) + "\"";
-                                ((Button)Private(objDialog, "openSaveButton")).PerformClick();
+                                TestSupport.Field<Control>(objDialog, "fileNameComboBox").Text = "\"" + string.Join("\" \"", p_files) + "\"";
+                                TestSupport.Field<Button>(objDialog, "openSaveButton").PerformClick();
                             });
                             continue;
                         }
                         lock (Messages)
                         {
-                            Messages.Add((string)Private(objForm, "msgbox_text"));
+                            Messages.Add(TestSupport.Field<string>(objForm, "msgbox_text"));
                         }
                         objForm.BeginInvoke((MethodInvoker)delegate
                         {
@@ -73,33 +75,10 @@ namespace ImageConverter.Tests
             m_thread.Start();
         }
 
-        static object Private(object p_target, string p_strField)
-        {
-            for (Type objType = p_target.GetType(); ; objType = objType.BaseType)
-            {
-                FieldInfo objField = objType.GetField(p_strField, BindingFlags.NonPublic | BindingFlags.Instance);
-                if (objField != null)
-                {
-                    return objField.GetValue(p_target);
-                }
-            }
-        }
-
         public void Dispose()
         {
             m_stop = true;
             m_thread.Join();
-        }
-    }
-
-    static class FormCollectionExtensions
-    {
-        public static IEnumerable<Form> Cast(this FormCollection p_forms)
-        {
-            foreach (Form objForm in p_forms)
-            {
-                yield return objForm;
-            }
         }
     }
 
@@ -179,9 +158,19 @@ namespace ImageConverter.Tests
             return p_target.GetType().GetMethod(p_strMethod, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance).Invoke(p_target, p_args);
         }
 
+        /// <summary>
+        /// A field of the object, declared on its type or a base type.
+        /// </summary>
         public static T Field<T>(object p_target, string p_strField)
         {
-            return (T)p_target.GetType().GetField(p_strField, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance).GetValue(p_target);
+            for (Type objType = p_target.GetType(); ; objType = objType.BaseType)
+            {
+                FieldInfo objField = objType.GetField(p_strField, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance);
+                if (objField != null)
+                {
+                    return (T)objField.GetValue(p_target);
+                }
+            }
         }
 
         /// <summary>
