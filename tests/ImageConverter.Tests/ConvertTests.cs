@@ -136,6 +136,27 @@ namespace ImageConverter.Tests
         }
 
         [Test]
+        public void ATypedPasswordStaysWhenItsBoxIsLeftAndEnteredAgain()
+        {
+            ListAndGoToSettings("a.png");
+            CheckBox[] ticks = { m_objScan.cmbaddencryption, m_objScan.chkpermissions };
+            string[] boxes = { "txtUserPassword", "txtPermissionPass" };
+            for (int i = 0; i < ticks.Length; i++)
+            {
+                string strBox = boxes[i];
+                TextBox objBox = TestSupport.Field<TextBox>(m_objScan, strBox);
+                ticks[i].Checked = true;
+                Assert.That(objBox.Text, Is.Empty, strBox);
+                objBox.Text = "secret";
+                m_objScan.btnconvert.Focus();
+                objBox.Focus();
+                Application.DoEvents();
+                Assert.That(objBox.Focused, strBox);
+                Assert.That(objBox.Text, Is.EqualTo("secret"), strBox);
+            }
+        }
+
+        [Test]
         public void ConvertToHtmlWritesAWatermarkedPageForEachOfTheFirstFiveImages()
         {
             ListAndGoToSettings("1.png", "2.jpg", "3-palette.png", "4.jpg", "5.png", "6.png", "7.png");

@@ -807,9 +807,8 @@ namespace ImageConverter
                 }
                 else
                 {
-                    this.txtUserPassword.Text = "Enter Password Here";
-                    this.txtUserPassword.PasswordChar = '\0';
-                    this.txtUserPassword.ForeColor = System.Drawing.Color.Gray;
+                    this.txtUserPassword.PasswordChar = '*';
+                    this.txtUserPassword.ForeColor = System.Drawing.Color.Black;
                 }
             }
             catch (Exception) { }
@@ -848,9 +847,8 @@ namespace ImageConverter
                 }
                 else
                 {
-                    this.txtPermissionPass.Text = "Enter Password Here";
-                    this.txtPermissionPass.PasswordChar = '\0';
-                    this.txtPermissionPass.ForeColor = System.Drawing.Color.Gray;
+                    this.txtPermissionPass.PasswordChar = '*';
+                    this.txtPermissionPass.ForeColor = System.Drawing.Color.Black;
                 }
             }
             catch (Exception) { }
