@@ -1506,7 +1506,18 @@ namespace ImageConverter
                 {
                     pageSettings.Landscape = true;
                 }
-                pageSettings.PaperSize = new System.Drawing.Printing.PaperSize(Common.PageSize, 827, 1169);
+                if (Common.PageSize.Equals("A3"))
+                {
+                    pageSettings.PaperSize = new System.Drawing.Printing.PaperSize(Common.PageSize, 1169, 1654);
+                }
+                else if (Common.PageSize.Equals("Letter"))
+                {
+                    pageSettings.PaperSize = new System.Drawing.Printing.PaperSize(Common.PageSize, 850, 1100);
+                }
+                else
+                {
+                    pageSettings.PaperSize = new System.Drawing.Printing.PaperSize(Common.PageSize, 827, 1169);
+                }
                 if (Common.isMargin)
                 {
                     pageSettings.Margins = new System.Drawing.Printing.Margins(Convert.ToInt16(Common.LeftMargin), Convert.ToInt16(Common.RightMargin), Convert.ToInt16(Common.TopMargin), Convert.ToInt16(Common.BottomMargin));

@@ -7,7 +7,16 @@ namespace ImageConverter
     class Model
     {
         IStorageReader m_objIstorageReader;
-        private static readonly ILog m_objLogFile;
+        private static readonly ILog m_objLogFile = LogManager.GetLogger("Model");
+
+        /// <summary>
+        /// Initializes the model with the storage reader whose events it registers.
+        /// </summary>
+        public Model(IStorageReader p_objStorageReader)
+        {
+            m_objIstorageReader = p_objStorageReader;
+        }
+
         /// <summary>
         /// EventRegister
         /// </summary>
