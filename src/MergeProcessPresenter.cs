@@ -89,7 +89,7 @@ namespace ImageConverter
         /// <param name="p_dataTable"></param>
         public void SetDataTableToGrid(DataTable p_dataTable, string p_destinationPath,string p_sourcepath)
         {
-            string v_obsoleteMethodName = "SetDataTableToGrid";
+            string v_strMethodName = "SetDataTableToGrid";
             try
             {
                 m_sourcepath = p_sourcepath;
@@ -101,7 +101,7 @@ namespace ImageConverter
             }
             catch (Exception ex)
             {
-                m_objLogFile.Error("Function Name" + v_obsoleteMethodName + ex);
+                m_objLogFile.Error("Function Name" + v_strMethodName + ex);
             }
         }
 
@@ -158,20 +158,20 @@ namespace ImageConverter
             }
         }
 
-        public void Progress(int p_strFileCount, DataTable p_objDataTable, int p_rowCount)
+        public void Progress(int p_fileCount, DataTable p_objDataTable, int p_rowCount)
         {
             string v_strMethodName = "Progress";
             try
             {
                 m_objDataTableMerge = p_objDataTable;
                 m_rowCount = p_rowCount;
-                m_fileCount = p_strFileCount;
+                m_fileCount = p_fileCount;
                 if (this.lbl_count.InvokeRequired || this.pb_progressBar.InvokeRequired)
                 {
                     this.Invoke((MethodInvoker)delegate()
                     {
-                        m_objMergeProcess.ProccessProgessBar(p_strFileCount, p_rowCount);
-                        lbl_count.Text = p_strFileCount.ToString();
+                        m_objMergeProcess.ProccessProgessBar(p_fileCount, p_rowCount);
+                        lbl_count.Text = p_fileCount.ToString();
                         lbl_percentage.Text = pb_progressBar.Value.ToString() + "%";
                     });
                 }
@@ -336,7 +336,7 @@ namespace ImageConverter
             }
         }
 
-        internal void SetData(string p_sourcePath, int p_strrowsCount, int p_failCount, string p_AttachmentSavepath)
+        internal void SetData(string p_sourcePath, int p_rowsCount, int p_failCount, string p_AttachmentSavepath)
         {
             try
             {
@@ -345,7 +345,7 @@ namespace ImageConverter
                     this.Invoke((MethodInvoker)delegate()
                     {
                         lbl_failedcount.Text = p_failCount.ToString();
-                        lbl_successcount.Text = p_strrowsCount.ToString();
+                        lbl_successcount.Text = p_rowsCount.ToString();
                         linkdestinationpath.Text = p_AttachmentSavepath;
                         btn_back.Enabled = true;
                     });

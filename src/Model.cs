@@ -22,7 +22,7 @@ namespace ImageConverter
         /// </summary>
         public void EventRegister( )
         {
-            string m_FunctionName ="EventRegister";
+            string strMethodName ="EventRegister";
             try
             {
                 m_objIstorageReader.eFileFound += new FileFound(targetfile);
@@ -30,7 +30,7 @@ namespace ImageConverter
             }
             catch (Exception ex)
             {
-                m_objLogFile.Error("Function Name" + m_FunctionName + ex);
+                m_objLogFile.Error("Function Name" + strMethodName + ex);
             }
         }
 

@@ -39,7 +39,7 @@ namespace ImageConverter
         /// </summary>
         public void AddColumsInGridView()
         {
-            string m_FunctionName = "AddColumsInGridView";
+            string strMethodName = "AddColumsInGridView";
             try
             {
                 m_objDataColumn = new DataColumn("Selected File(s)", typeof(String));
@@ -52,7 +52,7 @@ namespace ImageConverter
             }
             catch (Exception ex)
             {
-                m_objLogFile.Error("Function Name" + m_FunctionName + ex);
+                m_objLogFile.Error("Function Name" + strMethodName + ex);
             }
         }
 
@@ -95,7 +95,7 @@ namespace ImageConverter
         public void DisplayFoldersGridView(string p_folderPath)
         {
             bool isAlreadyListed = false;
-            string m_FunctionName = "DisplayFoldersGridView";
+            string strMethodName = "DisplayFoldersGridView";
 
             try
             {
@@ -142,13 +142,13 @@ namespace ImageConverter
                     }
                     catch (Exception ex)
                     {
-                        m_objLogFile.Error("Function Name" + m_FunctionName + ex);
+                        m_objLogFile.Error("Function Name" + strMethodName + ex);
                     }
                     m_objScanPresenter.DOChange(m_objDataTable);
                 }
                 catch (Exception exx)
                 {
-                    m_objLogFile.Error("Function Name" + m_FunctionName + exx);
+                    m_objLogFile.Error("Function Name" + strMethodName + exx);
                 }
                 if (isAlreadyListed)
                 {
@@ -157,7 +157,7 @@ namespace ImageConverter
             }
             catch (Exception ex)
             {
-                m_objLogFile.Error("Function Name" + m_FunctionName + ex);
+                m_objLogFile.Error("Function Name" + strMethodName + ex);
             }
         }
 
@@ -211,7 +211,7 @@ namespace ImageConverter
         public void DisplayFiles()
         {
             bool isAlreadyListed = false;
-            string m_FunctionName = "DisplayFiles";
+            string strMethodName = "DisplayFiles";
             try
             {
                 if (Common.IsRemove || Common.IsBack)
@@ -250,7 +250,7 @@ namespace ImageConverter
             }
             catch (Exception ex)
             {
-                m_objLogFile.Error("Function Name" + m_FunctionName + ex);
+                m_objLogFile.Error("Function Name" + strMethodName + ex);
             }
         }
 

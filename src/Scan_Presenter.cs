@@ -102,13 +102,13 @@ namespace ImageConverter
                 }
                 DataGridViewRow row = gv_Files.Rows[0];
 
-                string path = row.Cells[2].Value.ToString();
+                string pass = row.Cells[2].Value.ToString();
 
-                string pdfpath = row.Cells[0].Value.ToString();
+                string imagePath = row.Cells[0].Value.ToString();
 
-                MergeProcess metadta = new MergeProcess(null, null);
+                MergeProcess objMergeProcess = new MergeProcess(null, null);
                 Aspose.Pdf.Document pdfdocument = null;
-                metadta.ConvertImagesWithAspose(pdfpath, inputpdfFilePath, 0, path, ref pdfdocument, null, true);
+                objMergeProcess.ConvertImagesWithAspose(imagePath, inputpdfFilePath, 0, pass, ref pdfdocument, null, true);
                 pdfdocument = null;
             }
             catch (Exception excep)
@@ -123,13 +123,13 @@ namespace ImageConverter
                 // To check Keys are avilable in the Dictionary or not 
                 if (m_dictShortcutKeys.ContainsKey((int)keyData))
                 {
-                    string aa = "";
+                    string strShortcutKey = "";
                     //To get the Function name according to the key
-                    m_dictShortcutKeys.TryGetValue((int)keyData, out aa);
+                    m_dictShortcutKeys.TryGetValue((int)keyData, out strShortcutKey);
 
-                    if (!string.IsNullOrEmpty(aa))
+                    if (!string.IsNullOrEmpty(strShortcutKey))
                     {
-                        switch (aa)
+                        switch (strShortcutKey)
                         {
                             case "AddFile":
                                 if (btn_addFiles.Enabled == true)
@@ -391,8 +391,8 @@ namespace ImageConverter
             string strMethodName = "btn_Remove_Click";
             try
             {
-                int state = gv_Files.CurrentRow.Index;
-                m_objPresenter.Remove_Selected_Files(state);
+                int rowIndex = gv_Files.CurrentRow.Index;
+                m_objPresenter.Remove_Selected_Files(rowIndex);
                 if (m_objDataTable.Rows.Count == 0)
                 {
                     btn_removeall.Enabled = false;

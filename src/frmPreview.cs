@@ -61,14 +61,14 @@ namespace ImageConverter
         {
             try
             {
-                string TargetPath1 = Path.GetDirectoryName(System.Reflection.Assembly.GetExecutingAssembly().Location) + @"\Preview";
+                string previewPath = Path.GetDirectoryName(System.Reflection.Assembly.GetExecutingAssembly().Location) + @"\Preview";
                 this.Controls.Clear();
                 pdfViewer1 = new PDFViewer();
                 if (m_success)
                 {
                     try
                     {
-                        pdfViewer1.FileName = TargetPath1 + @"\Preview.pdf";
+                        pdfViewer1.FileName = previewPath + @"\Preview.pdf";
                     }
                     catch (Exception)
                     {
@@ -98,16 +98,16 @@ namespace ImageConverter
         {
             try
             {
-                string TargetPath1 = Path.GetDirectoryName(System.Reflection.Assembly.GetExecutingAssembly().Location) + @"\Preview";
-                if (!Directory.Exists(TargetPath1))
+                string previewPath = Path.GetDirectoryName(System.Reflection.Assembly.GetExecutingAssembly().Location) + @"\Preview";
+                if (!Directory.Exists(previewPath))
                 {
-                    Directory.CreateDirectory(TargetPath1);
+                    Directory.CreateDirectory(previewPath);
                 }
-                string serverpath = "";
-                string tempPath = row.Cells[0].Value.ToString();
-                MergeProcess mgerPdf = new MergeProcess(null, null);
+                string pass = "";
+                string imagePath = row.Cells[0].Value.ToString();
+                MergeProcess objMergeProcess = new MergeProcess(null, null);
                 Aspose.Pdf.Document document = null;
-                if (mgerPdf.ConvertImagesWithAspose(tempPath, TargetPath1, 0, serverpath, ref document, null, true))
+                if (objMergeProcess.ConvertImagesWithAspose(imagePath, previewPath, 0, pass, ref document, null, true))
                 {
                     m_success = true;
                 }

@@ -216,8 +216,8 @@ namespace ImageConverter
             double KB = 0.00;
             try
             {
-                DriveInfo dtFreeSpecee = new DriveInfo(Path.GetPathRoot(p_strDestPath));
-                double freeBytes = dtFreeSpecee.TotalFreeSpace;
+                DriveInfo objDriveInfo = new DriveInfo(Path.GetPathRoot(p_strDestPath));
+                double freeBytes = objDriveInfo.TotalFreeSpace;
                 MB = (freeBytes / 1048576.0);
                 KB = (freeBytes % 1048576.0) / 1024.0;
                 GB = Math.Round(((MB + (KB / 1024.0)) / 1024.0), 2);
@@ -257,7 +257,7 @@ namespace ImageConverter
             int count = 0;
             string functionName = "unlockPDFFiles";
             List<string> fileList = new List<string>();
-            int k = 0;
+            int failedCount = 0;
             Aspose.Pdf.Document m_sourceDocument = null;
             string[] subRange = new string[0];
             int recent = 0;
@@ -305,7 +305,7 @@ namespace ImageConverter
                         return;
                     }
                 }
-                int i1 = 0;
+                int processedCount = 0;
                 string destinationPath = createDestinationDirctory(p_destinationPath);
                 if (Common.str_Filter.Equals("Page Ranges"))
                 {
@@ -338,7 +338,7 @@ namespace ImageConverter
                         {
                             fileList = new List<string>();
                             int rowCount = m_objDataTableMerge.Rows.Count;
-                            m_objMergeProcessPresenter.SetData(p_sourcePath, count, k, destinationPath);
+                            m_objMergeProcessPresenter.SetData(p_sourcePath, count, failedCount, destinationPath);
                             break;
                         }
                     }
@@ -873,8 +873,8 @@ namespace ImageConverter
                     sb.Append(ImageToBase64(fileList[i]));
                     sb.Append("\"");
                     sb.Append(" alt = \"download.jpg\" style = \"max-width:100%;\"></div>");
-                    i1++;
-                    m_objMergeProcessPresenter.Progress(i1, m_objDataTableMerge, count);
+                    processedCount++;
+                    m_objMergeProcessPresenter.Progress(processedCount, m_objDataTableMerge, count);
                     try
                     {
                         m_objMergeProcessPresenter.gv_showgrid.Rows[i].Cells[2].Value = Common.Completed;
@@ -1015,16 +1015,16 @@ namespace ImageConverter
 
                 }
 
-                if (m_objDataTableMerge.Rows.Count == i1)
+                if (m_objDataTableMerge.Rows.Count == processedCount)
                 {
                     if (SysUtil.ShowAlert(Common.COMPANY + " " + Common.ProductName, Common.AttachmentExtract, Choice.OK, IconType.Information) == DialogResult.OK)
                     {
-                        k = formRowIndex;
+                        failedCount = formRowIndex;
                         if (Common.isprint)
                         {
                             destinationPath = string.Empty;
                         }
-                        m_objMergeProcessPresenter.SetData(p_sourcePath, recent, k, destinationPath);
+                        m_objMergeProcessPresenter.SetData(p_sourcePath, recent, failedCount, destinationPath);
                     }
                 }
                 else
