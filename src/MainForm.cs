@@ -144,9 +144,7 @@ namespace ImageConverter
                 }
                 else
                 {
-                    String processName;
-                    processName = Assembly.GetExecutingAssembly().GetName().Name;
-                    SysUtil.FindAndKillProcess(processName);
+                    SysUtil.FindAndKillProcess(Assembly.GetExecutingAssembly().GetName().Name);
                 }
             }
             catch (Exception ex)

@@ -7,7 +7,6 @@ using iTextSharp.text;
 using iTextSharp.text.pdf;
 using iTextSharp.text.pdf.parser;
 using SysFramework.Tools;
-using Count = System.Int32;
 namespace ImageConverter
 {
     class PDFITextSharp

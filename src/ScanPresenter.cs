@@ -181,7 +181,7 @@ namespace ImageConverter
                     m_filePath = new List<string>();
                     if (!filedialog.Filter.Contains(Path.GetExtension(file).ToLower()))
                     {
-                        SysFramework.Tools.SysUtil.ShowAlert(Common.COMPANY + " " + Common.ProductName, Path.GetExtension(file).ToString() + " file type is not supported.", SysFramework.Tools.Choice.OK, SysFramework.Tools.IconType.Warning);
+                        SysFramework.Tools.SysUtil.ShowAlert(Common.COMPANY + " " + Common.ProductName, Path.GetExtension(file) + " file type is not supported.", SysFramework.Tools.Choice.OK, SysFramework.Tools.IconType.Warning);
                         if (filedialog.FileNames.Length <= 1)
                         {
                             return;

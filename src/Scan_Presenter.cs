@@ -518,7 +518,6 @@ namespace ImageConverter
                             Common.isExtract = true;
                             tabControl_split_merge.SelectedIndex = 3;
                             Common.isExtract = false;
-                            DataTable ldt_selectedpastefiles = new DataTable();
                             tab_status.Controls.Add(_mainForm.MergeProcessPresenterObj);
                             _mainForm.MergeProcessPresenterObj.Visible = true;
                             _mainForm.MergeProcessPresenterObj.SetDataTableToGrid(m_objDataTable, txt_savingpath.Text + "\\PrinoVex Image Converter", m_folderPath);
@@ -530,7 +529,6 @@ namespace ImageConverter
                         Common.isExtract = true;
                         tabControl_split_merge.SelectedIndex = 3;
                         Common.isExtract = false;
-                        DataTable ldt_selectedpastefiles = new DataTable();
                         tab_status.Controls.Add(_mainForm.MergeProcessPresenterObj);
                         _mainForm.MergeProcessPresenterObj.Visible = true;
                         _mainForm.MergeProcessPresenterObj.SetDataTableToGrid(m_objDataTable, txt_savingpath.Text + "\\PrinoVex Image Converter", m_folderPath);

@@ -337,15 +337,13 @@ namespace ImageConverter
                         if (SysUtil.ShowAlert(Common.COMPANY + " " + Common.ProductName, Common.Stop, Choice.YesNo, IconType.Question) == DialogResult.Yes)
                         {
                             fileList = new List<string>();
-                            int rowCount = m_objDataTableMerge.Rows.Count;
                             m_objMergeProcessPresenter.SetData(p_sourcePath, count, failedCount, destinationPath);
                             break;
                         }
                     }
                     count++;
                     recent++;
-                    string[] pageRange = new string[0];
-                    pageRange = null;
+                    string[] pageRange = null;
                     if (i <= subRange.Length && subRange.Length != 0)
                     {
                         try
@@ -959,7 +957,6 @@ namespace ImageConverter
                     else if (Common.ConversionType.Equals("HTML"))
                     {
                         sb.Append("</body></html>");
-                        string str = sb.ToString();
                         PDFfile = changeOutputPDFName(destinationPath + "\\SingleHTMLFile.html");
                         File.WriteAllText(PDFfile, sb.ToString());
                     }
