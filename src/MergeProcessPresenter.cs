@@ -295,7 +295,7 @@ namespace ImageConverter
                     _mainForm.ScanPresenterObj.sysButton_movedown.Enabled = false;
                     Common.f_lstFileName.Clear();
                     _mainForm.ScanPresenterObj.rdo_portrait.Checked = true;
-                    _mainForm.ScanPresenterObj.chk_pagesize.Text = "A4";
+                    _mainForm.ScanPresenterObj.cmb_pagesize.Text = "A4";
                     _mainForm.ScanPresenterObj.numeric_topmargin.Value = 0;
                     _mainForm.ScanPresenterObj.numeric_leftmargin.Value = 0;
                     _mainForm.ScanPresenterObj.numeric_rightmargin.Value = 0;
@@ -305,7 +305,7 @@ namespace ImageConverter
                     _mainForm.ScanPresenterObj.radioindividualPDF.Text = "Create PDF For Each Image";
                     _mainForm.ScanPresenterObj.radioindividualPDF.Checked = true;
                     _mainForm.ScanPresenterObj.numericCount.Value = 1;
-                    _mainForm.ScanPresenterObj.cmbaddencryption.Checked = false;
+                    _mainForm.ScanPresenterObj.chkaddencryption.Checked = false;
                     _mainForm.ScanPresenterObj.chkpermissions.Checked = false;
                     v_cleargriddata = false;
                 }

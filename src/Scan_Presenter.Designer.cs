@@ -84,12 +84,12 @@ namespace ImageConverter
         private System.Windows.Forms.Label label14;
         private System.Windows.Forms.Label label18;
         private System.Windows.Forms.GroupBox groupBox9;
-        public System.Windows.Forms.ComboBox chk_pagesize;
+        public System.Windows.Forms.ComboBox cmb_pagesize;
         private System.Windows.Forms.GroupBox groupBox8;
         public System.Windows.Forms.RadioButton rdo_landscape;
         public System.Windows.Forms.RadioButton rdo_portrait;
         private System.Windows.Forms.GroupBox groupBox1;
-        public System.Windows.Forms.CheckBox cmbaddencryption;
+        public System.Windows.Forms.CheckBox chkaddencryption;
         private System.Windows.Forms.TextBox txtUserPassword;
         private SysFramework.Tools.SysPanel.SysPanel pnl_headerImg;
         public System.Windows.Forms.CheckBox chkpermissions;
@@ -184,7 +184,7 @@ namespace ImageConverter
             this.chkpermissions = new System.Windows.Forms.CheckBox();
             this.txtPermissionPass = new System.Windows.Forms.TextBox();
             this.txtUserPassword = new System.Windows.Forms.TextBox();
-            this.cmbaddencryption = new System.Windows.Forms.CheckBox();
+            this.chkaddencryption = new System.Windows.Forms.CheckBox();
             this.groupBox5 = new System.Windows.Forms.GroupBox();
             this.radioindividualPDF = new System.Windows.Forms.RadioButton();
             this.label1 = new System.Windows.Forms.Label();
@@ -195,7 +195,7 @@ namespace ImageConverter
             this.label13 = new System.Windows.Forms.Label();
             this.groupBox2 = new System.Windows.Forms.GroupBox();
             this.groupBox9 = new System.Windows.Forms.GroupBox();
-            this.chk_pagesize = new System.Windows.Forms.ComboBox();
+            this.cmb_pagesize = new System.Windows.Forms.ComboBox();
             this.groupBox8 = new System.Windows.Forms.GroupBox();
             this.rdo_landscape = new System.Windows.Forms.RadioButton();
             this.rdo_portrait = new System.Windows.Forms.RadioButton();
@@ -1053,7 +1053,7 @@ namespace ImageConverter
             this.groupBox1.Controls.Add(this.chkpermissions);
             this.groupBox1.Controls.Add(this.txtPermissionPass);
             this.groupBox1.Controls.Add(this.txtUserPassword);
-            this.groupBox1.Controls.Add(this.cmbaddencryption);
+            this.groupBox1.Controls.Add(this.chkaddencryption);
             this.groupBox1.Location = new System.Drawing.Point(15, 155);
             this.groupBox1.Name = "groupBox1";
             this.groupBox1.Size = new System.Drawing.Size(917, 66);
@@ -1090,16 +1090,16 @@ namespace ImageConverter
             this.txtUserPassword.Size = new System.Drawing.Size(138, 25);
             this.txtUserPassword.TabIndex = 7;
             // 
-            // cmbaddencryption
+            // chkaddencryption
             // 
-            this.cmbaddencryption.AutoSize = true;
-            this.cmbaddencryption.Location = new System.Drawing.Point(29, 29);
-            this.cmbaddencryption.Name = "cmbaddencryption";
-            this.cmbaddencryption.Size = new System.Drawing.Size(252, 21);
-            this.cmbaddencryption.TabIndex = 0;
-            this.cmbaddencryption.Text = "Add Document Open (User) Password:";
-            this.cmbaddencryption.UseVisualStyleBackColor = true;
-            this.cmbaddencryption.CheckedChanged += new System.EventHandler(this.cmbaddencryption_CheckedChanged);
+            this.chkaddencryption.AutoSize = true;
+            this.chkaddencryption.Location = new System.Drawing.Point(29, 29);
+            this.chkaddencryption.Name = "chkaddencryption";
+            this.chkaddencryption.Size = new System.Drawing.Size(252, 21);
+            this.chkaddencryption.TabIndex = 0;
+            this.chkaddencryption.Text = "Add Document Open (User) Password:";
+            this.chkaddencryption.UseVisualStyleBackColor = true;
+            this.chkaddencryption.CheckedChanged += new System.EventHandler(this.chkaddencryption_CheckedChanged);
             // 
             // groupBox5
             // 
@@ -1221,7 +1221,7 @@ namespace ImageConverter
             // 
             // groupBox9
             // 
-            this.groupBox9.Controls.Add(this.chk_pagesize);
+            this.groupBox9.Controls.Add(this.cmb_pagesize);
             this.groupBox9.Location = new System.Drawing.Point(724, 28);
             this.groupBox9.Name = "groupBox9";
             this.groupBox9.Size = new System.Drawing.Size(183, 106);
@@ -1229,21 +1229,21 @@ namespace ImageConverter
             this.groupBox9.TabStop = false;
             this.groupBox9.Text = "Page Size";
             // 
-            // chk_pagesize
+            // cmb_pagesize
             // 
-            this.chk_pagesize.FormattingEnabled = true;
-            this.chk_pagesize.Items.AddRange(new object[] {
+            this.cmb_pagesize.FormattingEnabled = true;
+            this.cmb_pagesize.Items.AddRange(new object[] {
             "A4",
             "A3",
             "Letter"});
-            this.chk_pagesize.Location = new System.Drawing.Point(31, 46);
-            this.chk_pagesize.Name = "chk_pagesize";
-            this.chk_pagesize.Size = new System.Drawing.Size(138, 25);
-            this.chk_pagesize.TabIndex = 0;
-            this.chk_pagesize.Text = "A4";
-            this.chk_pagesize.SelectedIndexChanged += new System.EventHandler(this.chk_pagesize_SelectedIndexChanged);
-            this.chk_pagesize.KeyDown += new System.Windows.Forms.KeyEventHandler(this.chk_pagesize_KeyDown);
-            this.chk_pagesize.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.chk_pagesize_KeyPress);
+            this.cmb_pagesize.Location = new System.Drawing.Point(31, 46);
+            this.cmb_pagesize.Name = "cmb_pagesize";
+            this.cmb_pagesize.Size = new System.Drawing.Size(138, 25);
+            this.cmb_pagesize.TabIndex = 0;
+            this.cmb_pagesize.Text = "A4";
+            this.cmb_pagesize.SelectedIndexChanged += new System.EventHandler(this.cmb_pagesize_SelectedIndexChanged);
+            this.cmb_pagesize.KeyDown += new System.Windows.Forms.KeyEventHandler(this.cmb_pagesize_KeyDown);
+            this.cmb_pagesize.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.cmb_pagesize_KeyPress);
             // 
             // groupBox8
             // 

@@ -499,7 +499,7 @@ namespace ImageConverter
             }
 
         }
-        private void unlockPDF()
+        private void startConversion()
         {
             Common.merge = true;
             try
@@ -539,7 +539,7 @@ namespace ImageConverter
                 { m_objLogFile.Error("Class Name: " + m_strclassName + "Function Name: " + strMethodName + excep); }
             }
             catch (Exception excep)
-            { m_objLogFile.Error("Class Name: " + m_strclassName + "Function Name: unlockPDF()" + excep); }
+            { m_objLogFile.Error("Class Name: " + m_strclassName + "Function Name: startConversion()" + excep); }
 
 
         }
@@ -1089,7 +1089,7 @@ namespace ImageConverter
                     Common.isPermissionPass = true;
                     Common.PermissionPass = txtPermissionPass.Text;
                 }
-                if (cmbaddencryption.Checked == true)
+                if (chkaddencryption.Checked == true)
                 {
                     if (string.IsNullOrEmpty(txtUserPassword.Text) || txtUserPassword.Text.Equals("Enter Password Here"))
                     {
@@ -1259,11 +1259,11 @@ namespace ImageConverter
             }
         }
 
-        private void cmbaddencryption_CheckedChanged(object sender, EventArgs e)
+        private void chkaddencryption_CheckedChanged(object sender, EventArgs e)
         {
             try
             {
-                if (cmbaddencryption.Checked == true)
+                if (chkaddencryption.Checked == true)
                 {
                     Common.isUserPassword = true;
                     txtUserPassword.Enabled = true;
@@ -1296,7 +1296,7 @@ namespace ImageConverter
                 }
                 Common.Preview = false;
                 tabControl_split_merge.SelectedIndex = 3;
-                unlockPDF();
+                startConversion();
             }
             catch (Exception excep)
             {
@@ -1327,26 +1327,26 @@ namespace ImageConverter
                 m_objLogFile.Error("Class Name: " + m_strclassName + "Function Name : btnpreview_Click()" + excep);
             }
         }
-        private void chk_pagesize_KeyDown(object sender, KeyEventArgs e)
+        private void cmb_pagesize_KeyDown(object sender, KeyEventArgs e)
         {
             if (e.KeyCode == Keys.Delete)
                 e.Handled = true;
         }
 
-        private void chk_pagesize_KeyPress(object sender, KeyPressEventArgs e)
+        private void cmb_pagesize_KeyPress(object sender, KeyPressEventArgs e)
         {
             e.Handled = true;
         }
 
-        private void chk_pagesize_SelectedIndexChanged(object sender, EventArgs e)
+        private void cmb_pagesize_SelectedIndexChanged(object sender, EventArgs e)
         {
             try
             {
-                Common.PageSize = chk_pagesize.SelectedItem.ToString();
+                Common.PageSize = cmb_pagesize.SelectedItem.ToString();
             }
             catch (Exception excep)
             {
-                m_objLogFile.Error("Class Name: " + m_strclassName + "Function Name : chk_pagesize_SelectedIndexChanged()" + excep);
+                m_objLogFile.Error("Class Name: " + m_strclassName + "Function Name : cmb_pagesize_SelectedIndexChanged()" + excep);
             }
         }
 
@@ -1384,14 +1384,14 @@ namespace ImageConverter
                     radiosinglePDF.Text = "Create Single PDF for All Images";
                     groupBox5.Text = "PDF Settings";
                     groupBox1.Enabled = true;
-                    cmbaddencryption.Enabled = true;
+                    chkaddencryption.Enabled = true;
                     chkpermissions.Enabled = true;
-                    cmbaddencryption.Checked = false;
+                    chkaddencryption.Checked = false;
                     chkpermissions.Checked = false;
                     groupBox2.Enabled = true;
                     groupBox2.Text = "PDF Page Layout Settings";
-                    chk_pagesize.Text = "A4";
-                    chk_pagesize.Enabled = true;
+                    cmb_pagesize.Text = "A4";
+                    cmb_pagesize.Enabled = true;
                     numeric_topmargin.Value = 0;
                     numeric_topmargin.Enabled = true;
                     numeric_leftmargin.Value = 0;
@@ -1439,9 +1439,9 @@ namespace ImageConverter
                     }
                     
                     groupBox1.Enabled = false;
-                    cmbaddencryption.Enabled = false;
+                    chkaddencryption.Enabled = false;
                     chkpermissions.Enabled = false;
-                    cmbaddencryption.Checked = false;
+                    chkaddencryption.Checked = false;
                     chkpermissions.Checked = false;
                     if (cmbconversiontype.Text.Equals("DOC"))
                     {
@@ -1453,8 +1453,8 @@ namespace ImageConverter
                     }
                     
                     groupBox2.Enabled = true;
-                    chk_pagesize.Text = "A4";
-                    chk_pagesize.Enabled = true;
+                    cmb_pagesize.Text = "A4";
+                    cmb_pagesize.Enabled = true;
                     numeric_topmargin.Value = 0;
                     numeric_topmargin.Enabled = true;
                     numeric_leftmargin.Value = 0;
@@ -1479,14 +1479,14 @@ namespace ImageConverter
                     radiosinglePDF.Text = "Create Single HTML for All Images";
                     groupBox5.Text = "HTML Settings";
                     groupBox1.Enabled = false;
-                    cmbaddencryption.Enabled = false;
+                    chkaddencryption.Enabled = false;
                     chkpermissions.Enabled = false;
-                    cmbaddencryption.Checked = false;
+                    chkaddencryption.Checked = false;
                     chkpermissions.Checked = false;
                     groupBox2.Enabled = false;
                     groupBox2.Text = "PDF Page Layout Settings";
-                    chk_pagesize.Text = "A4";
-                    chk_pagesize.Enabled = false;
+                    cmb_pagesize.Text = "A4";
+                    cmb_pagesize.Enabled = false;
                     numeric_topmargin.Value = 0;
                     numeric_topmargin.Enabled = false;
                     numeric_leftmargin.Value = 0;
@@ -1506,12 +1506,12 @@ namespace ImageConverter
                     numericCount.Enabled = false;
                     numericCount.Value = 1;
                     radioindividualPDF.Checked = true;
-                    cmbaddencryption.Checked = false;
-                    cmbaddencryption.Enabled = false;
+                    chkaddencryption.Checked = false;
+                    chkaddencryption.Enabled = false;
                     chkpermissions.Checked = false;
                     chkpermissions.Enabled = false;
-                    chk_pagesize.Text = "A4";
-                    chk_pagesize.Enabled = false;
+                    cmb_pagesize.Text = "A4";
+                    cmb_pagesize.Enabled = false;
                     numeric_topmargin.Value = 0;
                     numeric_topmargin.Enabled = false;
                     numeric_leftmargin.Value = 0;

@@ -125,7 +125,7 @@ namespace ImageConverter.Tests
             ListAndGoToSettings("a.png");
             Assert.That(m_objScan.numericCount.Maximum, Is.EqualTo(5));
 
-            m_objScan.cmbaddencryption.Checked = true;
+            m_objScan.chkaddencryption.Checked = true;
             using (DialogAnswerer objAnswerer = new DialogAnswerer())
             {
                 m_objScan.btnconvert.PerformClick();
@@ -139,7 +139,7 @@ namespace ImageConverter.Tests
         public void ATypedPasswordStaysWhenItsBoxIsLeftAndEnteredAgain()
         {
             ListAndGoToSettings("a.png");
-            CheckBox[] ticks = { m_objScan.cmbaddencryption, m_objScan.chkpermissions };
+            CheckBox[] ticks = { m_objScan.chkaddencryption, m_objScan.chkpermissions };
             string[] boxes = { "txtUserPassword", "txtPermissionPass" };
             for (int i = 0; i < ticks.Length; i++)
             {
