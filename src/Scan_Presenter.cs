@@ -135,6 +135,7 @@ namespace ImageConverter
                                 if (btn_addFiles.Enabled == true)
                                 {
                                     btn_addFiles_Click(null, null);
+                                    blflag = true;
                                 }
                                 break;
                             case "Cancel":
@@ -143,24 +144,28 @@ namespace ImageConverter
                                 if (btn_addFolders.Enabled == true)
                                 {
                                     btn_addFolders_Click(null, null);
+                                    blflag = true;
                                 }
                                 break;
                             case "Remove":
                                 if (btn_Remove.Enabled == true)
                                 {
                                     btn_Remove_Click(null, null);
+                                    blflag = true;
                                 }
                                 break;
                             case "Remove All":
                                 if (btn_removeall.Enabled == true)
                                 {
                                     btn_removeall_Click(null, null);
+                                    blflag = true;
                                 }
                                 break;
                             case "Merge":
                                 if (btn_merge.Enabled == true)
                                 {
                                     btn_merge_Click(null, null);
+                                    blflag = true;
                                 }
                                 break;
                             case "AboutUs":
@@ -168,6 +173,7 @@ namespace ImageConverter
                                     if (aboutus.Enabled == true)
                                     {
                                         aboutus_Click(null, null);
+                                        blflag = true;
                                     }
                                 }
                                 break;
@@ -176,6 +182,7 @@ namespace ImageConverter
                                     if (website.Enabled == true)
                                     {
                                         website_Click(null, null);
+                                        blflag = true;
                                     }
                                 }
                                 break;
@@ -184,6 +191,7 @@ namespace ImageConverter
                                     if (buy.Enabled == true)
                                     {
                                         buy_Click(null, null);
+                                        blflag = true;
                                     }
                                 }
                                 break;
@@ -192,6 +200,7 @@ namespace ImageConverter
                                     if (support.Enabled == true)
                                     {
                                         support_Click(null, null);
+                                        blflag = true;
                                     }
                                 }
                                 break;
@@ -200,6 +209,7 @@ namespace ImageConverter
                                     if (exit_toolStripMenuItem.Enabled == true)
                                     {
                                         exit_toolStripMenuItem_Click(null, null);
+                                        blflag = true;
                                     }
                                 }
                                 break;

@@ -20,7 +20,7 @@ namespace ImageConverter.Tests
                 }
                 TestSupport.ClickRow(objScan.gv_Files, 0);
 
-                TestSupport.Call(objScan, "ProcessCmdKey", new Message(), Keys.Alt | Keys.R);
+                Assert.That(TestSupport.Call(objScan, "ProcessCmdKey", new Message(), Keys.Alt | Keys.R), Is.True);
 
                 Assert.That(objScan.gv_Files.Rows.Count, Is.EqualTo(1));
                 Assert.That(Path.GetFileName(objScan.gv_Files.Rows[0].Cells[0].Value.ToString()), Is.EqualTo("b.png"));
