@@ -867,10 +867,13 @@ namespace ImageConverter
                     {
                         ConvertImagesWithAspose(fileList[i], destinationPath, i, pass, ref m_sourceDocument, pageRange);
                     }
-                    sb.Append("<div><img src = \"data:image/jpeg;base64,");
-                    sb.Append(ImageToBase64(fileList[i]));
-                    sb.Append("\"");
-                    sb.Append(" alt = \"download.jpg\" style = \"max-width:100%;\"></div>");
+                    if (Common.isSinglePDF && Common.ConversionType.Equals("HTML"))
+                    {
+                        sb.Append("<div><img src = \"data:image/jpeg;base64,");
+                        sb.Append(ImageToBase64(fileList[i]));
+                        sb.Append("\"");
+                        sb.Append(" alt = \"download.jpg\" style = \"max-width:100%;\"></div>");
+                    }
                     processedCount++;
                     m_objMergeProcessPresenter.Progress(processedCount, m_objDataTableMerge, count);
                     try
@@ -1257,15 +1260,19 @@ namespace ImageConverter
         {
             try
             {
-                System.Drawing.Image sourceImg = new System.Drawing.Bitmap(System.Drawing.Image.FromFile(p_sourcefile));
-                System.Drawing.Image logoImage = System.Drawing.Image.FromFile(Path.Combine(Path.GetDirectoryName(Assembly.GetExecutingAssembly().Location), "logo.jpg"));
-                System.Drawing.Graphics grap = System.Drawing.Graphics.FromImage(sourceImg);
-                grap.DrawImage(logoImage, sourceImg.Width / 2, sourceImg.Height / 2);
-                sourceImg.Save(Path.Combine(f_Directory, "ResultImage.jpg"));
+                using (System.Drawing.Image fileImg = System.Drawing.Image.FromFile(p_sourcefile))
+                using (System.Drawing.Image sourceImg = new System.Drawing.Bitmap(fileImg))
+                using (System.Drawing.Image logoImage = System.Drawing.Image.FromFile(Path.Combine(Path.GetDirectoryName(Assembly.GetExecutingAssembly().Location), "logo.jpg")))
+                using (System.Drawing.Graphics grap = System.Drawing.Graphics.FromImage(sourceImg))
+                {
+                    grap.DrawImage(logoImage, sourceImg.Width / 2, sourceImg.Height / 2);
+                    sourceImg.Save(Path.Combine(f_Directory, "ResultImage.jpg"));
+                }
             }
             catch (Exception ex)
             {
                 m_objLogFile.Error("Class Name : " + ClassName + "  Function Name : getWatermarkedImage()==" + ex);
+                throw;
             }
             return Path.Combine(f_Directory, "ResultImage.jpg");
         }

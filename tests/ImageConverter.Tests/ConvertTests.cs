@@ -182,6 +182,18 @@ namespace ImageConverter.Tests
         }
 
         [Test]
+        public void ADamagedImageGetsNoPageAndTheRunGoesOn()
+        {
+            ListAndGoToSettings("1.png", "2.png", "3.png");
+            File.WriteAllText(Path.Combine(m_strImages, "2.png"), "not an image");
+
+            DialogAnswerer objAnswerer = Convert("HTML");
+
+            Assert.That(OutputNames(OutputFolder), Is.EqualTo(new[] { "1.html", "3.html" }));
+            Assert.That(objAnswerer.Messages.Last(), Is.EqualTo(Common.AttachmentExtract));
+        }
+
+        [Test]
         public void ConvertToOneHtmlFileHoldsEveryImage()
         {
             ListAndGoToSettings("a.png", "b.jpg", "c.png");
