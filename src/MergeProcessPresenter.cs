@@ -120,14 +120,17 @@ namespace ImageConverter
                         if(v_strMyShortcutKey == "Stop" && btn_stop.Enabled)
                         {
                             btn_stop_Click(null,null);
+                            isShortCutKeyPressed = true;
                         }
                         if (v_strMyShortcutKey == "Cancel" && btn_close.Enabled)
                         {
                             btn_close_Click_1(null, null);
+                            isShortCutKeyPressed = true;
                         }
                         if (v_strMyShortcutKey == "Back" && btn_back.Enabled)
                         {
                             btn_back_Click(null, null);
+                            isShortCutKeyPressed = true;
                         }
                     }
                 }

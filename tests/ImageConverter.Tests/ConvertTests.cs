@@ -305,6 +305,12 @@ namespace ImageConverter.Tests
         [Test]
         public void CloseOnTheConvertTabEndsTheProgramWhenConfirmed()
         {
+            using (DialogAnswerer objAnswerer = new DialogAnswerer("No"))
+            {
+                Assert.That(TestSupport.Call(m_objStatus, "ProcessCmdKey", new Message(), Keys.Alt | Keys.C), Is.True);
+                Assert.That(objAnswerer.Messages, Is.EqualTo(new[] { Common.Camcel_Previous }));
+            }
+            Assert.That(m_objMainForm.IsDisposed, Is.False);
             using (new DialogAnswerer("Yes"))
             {
                 TestSupport.Call(m_objStatus, "btn_close_Click_1", null, EventArgs.Empty);
