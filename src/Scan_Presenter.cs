@@ -221,7 +221,7 @@ namespace ImageConverter
             }
             catch (Exception excep)
             { m_objLogFile.Error("Class Name: " + m_strclassName + "Function Name: " + strMethodName + excep); }
-            return blflag;
+            return blflag || base.ProcessCmdKey(ref msg, keyData);
         }
 
         #region delegate function
