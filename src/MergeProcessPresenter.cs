@@ -77,6 +77,7 @@ namespace ImageConverter
             m_oWorker.DoWork += new DoWorkEventHandler(MergePresenter_backgroundWorker_DoWork);
             m_oWorker.RunWorkerCompleted -= new RunWorkerCompletedEventHandler(MergePresenter_backgroundWorker_RunWorkerCompleted);
             m_oWorker.RunWorkerCompleted += new RunWorkerCompletedEventHandler(MergePresenter_backgroundWorker_RunWorkerCompleted);
+            m_oWorker.ProgressChanged += new ProgressChangedEventHandler(MergePresenter_backgroundWorker_ProgressChanged);
             m_oWorker.WorkerReportsProgress = true;
             m_oWorker.WorkerSupportsCancellation = true;
         }
@@ -364,9 +365,11 @@ namespace ImageConverter
         {
             try
             {
-                Process p = new Process();
-                p.StartInfo.FileName = linkdestinationpath.Text;
-                p.Start();
+                using (Process p = new Process())
+                {
+                    p.StartInfo.FileName = linkdestinationpath.Text;
+                    p.Start();
+                }
             }
             catch(Exception)
             {
