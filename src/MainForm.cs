@@ -107,6 +107,7 @@ namespace ImageConverter
                 catch (Exception e)
                 {
                     m_objLogFile.Error("Function Name" + func_Name + e);
+                    throw;
                 }
             }
         }
