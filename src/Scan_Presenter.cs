@@ -82,7 +82,8 @@ namespace ImageConverter
                 {
                     pdfViewer1.FileName = inputpdfFilePath + "\\Preview.pdf";
                 }
-                catch (Exception) { }
+                catch (Exception excep)
+                { m_objLogFile.Error("Class Name: " + m_strclassName + "Function Name: M_WorkerPreview_RunWorkerCompleted()" + excep); }
                 pdfViewer1.Dock = DockStyle.Fill;
 
             }

@@ -70,9 +70,9 @@ namespace ImageConverter
                     {
                         pdfViewer1.FileName = previewPath + @"\Preview.pdf";
                     }
-                    catch (Exception)
+                    catch (Exception ex)
                     {
-
+                        m_objLogFile.Error("Class Name: " + m_strclassName + "Function Name: M_WorkerPreview_RunWorkerCompleted()" + ex);
                     }
                     this.Controls.Add(pdfViewer1);
                     pdfViewer1.Dock = DockStyle.Fill;
